@@ -11,13 +11,13 @@ public class GameInterfaceImp : GameInterface
         if (SceneManager.GetActiveScene().name != "Garage")
         {
             GameMgr.Instance.GamePause(true);
-            ViewPresenterMono<OverViewPresenter, OverView>.Instance.HidePanel();
+            OverViewPresenter.Instance.HidePanel();
             GameMgr.Instance.CotinueGame();
             return;
         }
         PlayerManager.Instance.player.Coins += coins;
-        ViewPresenterMono<TipViewPresenter, TipView>.Instance.UpdateTipMessage("Got " + coins + " Coins.");
-        ViewPresenterMono<CarsViewPresenter, CarsView>.Instance.UpdateCoin();
-        ViewPresenterMono<MapViewPresenter, MapView>.Instance.UpdateCoins();
+        TipViewPresenter.Instance.UpdateTipMessage("Got " + coins + " Coins.");
+        CarsViewPresenter.Instance.UpdateCoin();
+        MapViewPresenter.Instance.UpdateCoins();
     }
 }

@@ -9,7 +9,7 @@ public class GameContext : MonoBehaviour
     private void Awake()
     {
         //启用自动锁屏属性，-1不锁屏
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
         //单例监控
         if (gameContext)

@@ -16,6 +16,9 @@ namespace UnityEngine {
 	public static class Screen {
 		public static int sleepTimeout;
 	}
+	public static class SleepTimeout {
+		public const int NeverSleep=-1;
+	}
 	public static class Time {
 		public static float timeScale=1;
 	}
